@@ -1,19 +1,18 @@
-namespace FileManager.Launch.ConfigurationService
+namespace FileManager.Launch.ConfigurationService;
+
+public class ConfigurationModel
 {
-    public class ConfigurationModel
-    {
-        public string[] FileTypesUploads { get; set; }
-        public string[] FileTypesDownloads { get; set; }
-    }
+    public string[] FileTypesUploads { get; set; }
+    public string[] FileTypesDownloads { get; set; }
+}
 
-    public class UserInformation
-    {
-        public string UserName { get; set; }
-    }
+public class UserInformation
+{
+    public string UserName { get; set; }
+}
 
-    public enum FileManagerPath
-    {
-        Upload,
-        Download
-    }
+public enum FileManagerPath
+{
+    Upload,
+    Download
 }
